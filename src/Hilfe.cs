@@ -1,0 +1,10 @@
+namespace RFID_Man
+{
+    public partial class Hilfe
+    {
+        public Hilfe()
+        {
+            InitializeComponent();
+        }
+    }
+}
