@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -81,33 +82,23 @@ public class FormTests : IDisposable
     }
 
     [Fact]
-    public void Hilfe_Info_shows_name_version_and_copyright_and_OK_closes_it()
+    public void Hilfe_Info_and_Inhalt_open_their_dialogs_and_OK_closes_them()
     {
-        string text = null;
+        var texts = new List<string>();
 
-        var titles = Ui.Modal(form.InfoToolStripMenuItem.PerformClick, window =>
+        var titles = Ui.Modal(() =>
         {
-            text = ((Info)window).LabelInfo.Text;
-            ((Info)window).OK_Button.PerformClick();
+            form.InfoToolStripMenuItem.PerformClick();
+            form.InhaltToolStripMenuItem.PerformClick();
+        }, window =>
+        {
+            texts.Add(window.Controls.OfType<Label>().Single().Text);
+            window.AcceptButton.PerformClick();
         });
 
-        Assert.Equal(new[] { "Info" }, titles);
-        Assert.Equal("RFID-Man(ager) FREEWARE\r\nVersion 1.0.0.0\r\n(c) 2008 - 2011 by MIRIRO", text);
-    }
-
-    [Fact]
-    public void Hilfe_Inhalt_shows_the_help_and_OK_closes_it()
-    {
-        string text = null;
-
-        var titles = Ui.Modal(form.InhaltToolStripMenuItem.PerformClick, window =>
-        {
-            text = ((Hilfe)window).LabelHilfe.Text;
-            ((Hilfe)window).OK_Button.PerformClick();
-        });
-
-        Assert.Equal(new[] { "Hilfe" }, titles);
-        Assert.Contains("RFIDman.log", text);
+        Assert.Equal(new[] { "Info", "Hilfe" }, titles);
+        Assert.Equal("RFID-Man(ager) FREEWARE\r\nVersion 1.0.0.0\r\n(c) 2008 - 2011 by MIRIRO", texts[0]);
+        Assert.Contains("RFIDman.log", texts[1]);
     }
 
     [Fact]
