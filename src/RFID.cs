@@ -80,6 +80,7 @@ namespace RFID_Man
                 byte[] FontData =new byte[(int)Rstream.Length + 1];
 
                 Rstream.Read(FontData, 0, (int)Rstream.Length);
+                Rstream.Close();
 
                 IntPtr data = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(byte)) * FontData.Length);
 
@@ -90,8 +91,6 @@ namespace RFID_Man
                 int i2 = 1;
 
                 AddFontMemResourceEx(data, FontData.Length, 0, ref i2);
-
-                Marshal.FreeHGlobal(data);
             }
 
             return PFC;
@@ -149,6 +148,7 @@ namespace RFID_Man
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message, "Fehler beim Oeffnen", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        ListBox_Read(LBox, System.Windows.Forms.Application.StartupPath + "\\RFIDman.log");
                         return;
                     }
                 }
@@ -230,7 +230,7 @@ namespace RFID_Man
 
                         // Die einfache Art zu empfangen:
                         // Klappt auch;
-                        PufferString = SerialPort1.ReadExisting();
+                        PufferString += SerialPort1.ReadExisting();
                       // Kann auch als Debug verwendet werden!
                         this.Invoke(this.Datenanzeigen);
                         break;
@@ -243,7 +243,7 @@ namespace RFID_Man
                         {
                             // bytes einzeln einlesen
                             byte[] BufferEins = { checked((byte)SerialPort1.BaseStream.ReadByte()) }; // Buffer holen
-                            PufferString = encode.GetString(BufferEins);
+                            PufferString += encode.GetString(BufferEins);
 
                             // Bitconverter ist auch möglich (siehe MyPort)
                             this.Invoke(this.Datenanzeigen);
@@ -281,7 +281,7 @@ namespace RFID_Man
             }
 
 
-            if (PufferString.Length < 12)
+            if (PufferString.StartsWith("ein") || PufferString.StartsWith("aus"))
             {
                 PufferString = "";
             }
@@ -294,7 +294,7 @@ namespace RFID_Man
    
             
             // TAG-ID bestehend aus 12 Zeichen
-            if (PufferString.Length == 13)
+            if (PufferString.Length >= 13)
             {
                 PufferString = "";
             }
@@ -352,7 +352,7 @@ namespace RFID_Man
         private void RemoveDoubleEntries(ListBox ListBox)
         {
             bool Started = false;
-            string[] StrFull = new string[LBox.Items.Count + 1];
+            string[] StrFull = new string[LBox.Items.Count];
             string[] SrtProof = null;
             int VK = 0;
             int i;

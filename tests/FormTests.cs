@@ -52,7 +52,7 @@ public class FormTests : IDisposable
     }
 
     [Fact]
-    public void DoubleCheck_drops_duplicate_IDs_keeping_the_first_of_each_and_counts()
+    public void DoubleCheck_drops_duplicate_IDs_keeping_the_first_of_each_and_counts_also_an_empty_list()
     {
         form.LBox.Items.AddRange(new object[] { "AAAAAAAAAAAA", "BBBBBBBBBBBB", "AAAAAAAAAAAA", "CCCCCCCCCCCC", "BBBBBBBBBBBB" });
 
@@ -60,6 +60,12 @@ public class FormTests : IDisposable
 
         Assert.Equal(new[] { "AAAAAAAAAAAA", "BBBBBBBBBBBB", "CCCCCCCCCCCC" }, Items(form.LBox));
         Assert.Equal("3", form.Label4.Text);
+
+        form.LBox.Items.Clear();
+        Ui.Click(form.Button7);
+
+        Assert.Empty(form.LBox.Items);
+        Assert.Equal("0", form.Label4.Text);
     }
 
     [Fact]
@@ -112,7 +118,7 @@ public class FormTests : IDisposable
     }
 
     [Fact]
-    public void Load_without_COM2_sets_the_link_then_stops_at_the_error_box_without_reading_the_list()
+    public void Load_without_COM2_sets_the_link_shows_the_error_box_and_reads_the_list_that_Speichern_then_keeps()
     {
         File.WriteAllLines(Ui.LogFile, new[] { "4A00B1C2D3E4" });
 
@@ -121,8 +127,13 @@ public class FormTests : IDisposable
         var link = form.LinkLabel1.Links.Cast<LinkLabel.Link>().Single();
         Assert.Equal(new object[] { 0, 14, "http://www.rfid-tools.example/sw/" }, new[] { link.Start, link.Length, link.LinkData });
         Assert.Equal(new[] { "Fehler beim Oeffnen" }, titles);
-        Assert.Empty(form.LBox.Items);
+        Assert.Equal(new[] { "4A00B1C2D3E4" }, Items(form.LBox));
         Assert.NotEqual("Aktiv !", form.Button6.Text);
+
+        form.Label1.Text = "4A00B1C2D3E5";
+        Ui.Click(form.Button4);
+
+        Assert.Equal(new[] { "4A00B1C2D3E4", "4A00B1C2D3E5" }, File.ReadAllLines(Ui.LogFile));
     }
 
     [Fact]

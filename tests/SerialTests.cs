@@ -78,7 +78,7 @@ public class SerialTests : IDisposable
     }
 
     [Fact]
-    public void A_12_character_ID_shows_in_the_tag_field_while_13_and_short_chunks_are_dropped()
+    public void A_12_character_ID_shows_in_the_tag_field_also_in_pieces_while_13_characters_are_dropped()
     {
         Load();
 
@@ -88,10 +88,18 @@ public class SerialTests : IDisposable
         Send("4A00B1C2D3E5X");
         Send("4A00");
         Assert.Equal("4A00B1C2D3E4", form.Label1.Text);
+
+        Send("B1C2D3E6");
+        Assert.Equal("4A00B1C2D3E6", form.Label1.Text);
+
+        Send("4A00");
+        Send("4A00B1C2D3E7");
+        Send("4A00B1C2D3E8");
+        Assert.Equal("4A00B1C2D3E8", form.Label1.Text);
     }
 
     [Fact]
-    public void Aus_turns_the_button_red_Inaktiv_and_ein_green_Aktiv()
+    public void Aus_turns_the_button_red_Inaktiv_and_ein_green_Aktiv_and_neither_holds_up_the_next_ID()
     {
         Load();
 
@@ -100,6 +108,9 @@ public class SerialTests : IDisposable
 
         Send("ein");
         Assert.Equal(new object[] { "Aktiv !", Color.Green }, new object[] { form.Button6.Text, form.Button6.BackColor });
+
+        Send("4A00B1C2D3E4");
+        Assert.Equal("4A00B1C2D3E4", form.Label1.Text);
     }
 
     [Fact]
