@@ -88,9 +88,9 @@ namespace RFID_Man
 
                 PFC.AddMemoryFont(data, FontData.Length);
 
-                int i2 = 1;
+                int FontCount = 1;
 
-                AddFontMemResourceEx(data, FontData.Length, 0, ref i2);
+                AddFontMemResourceEx(data, FontData.Length, 0, ref FontCount);
             }
 
             return PFC;
@@ -176,7 +176,7 @@ namespace RFID_Man
             
             // Das Byte-Array zum Senden:
             string s = "ATI" + "\r\n" ;
-            System.Text.Encoding utf8 = new System.Text.ASCIIEncoding();
+            System.Text.Encoding ascii = new System.Text.ASCIIEncoding();
             byte[] buffer;
 
             try
@@ -195,7 +195,7 @@ namespace RFID_Man
 
                         // Die gleiche Variante, anders programmiert:
                         // klappt auch;
-                        buffer = utf8.GetBytes(s);
+                        buffer = ascii.GetBytes(s);
                         SerialPort1.BaseStream.Write(buffer, 0, buffer.Length);
                         break;
                     case 3:
@@ -353,7 +353,7 @@ namespace RFID_Man
         {
             bool Started = false;
             string[] StrFull = new string[LBox.Items.Count];
-            string[] SrtProof = null;
+            string[] StrProof = null;
             int VK = 0;
             int i;
             int j;
@@ -375,7 +375,7 @@ namespace RFID_Man
                         break;
                     }
 
-                    if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(StrFull[i], SrtProof[k], false) == 0)
+                    if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(StrFull[i], StrProof[k], false) == 0)
                     {
                         IsSecondEntry = true;
                         break;
@@ -386,22 +386,22 @@ namespace RFID_Man
                 {
                     if (!Started)
                     {
-                        SrtProof = new string[Microsoft.VisualBasic.Information.UBound(StrFull, 1) + 1];
+                        StrProof = new string[Microsoft.VisualBasic.Information.UBound(StrFull, 1) + 1];
                         Started = true;
                     }
 
-                    SrtProof[VK] = StrFull[i];
+                    StrProof[VK] = StrFull[i];
                     VK = VK + 1;
                 }
             }
 
             VK = VK - 1;
-            SrtProof = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(SrtProof, new string[VK + 1]);
+            StrProof = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(StrProof, new string[VK + 1]);
 
             LBox.Items.Clear();
             for (i = 0; i <= VK; i++)
             {
-                LBox.Items.Add(SrtProof[i]);
+                LBox.Items.Add(StrProof[i]);
             }
 
         }
