@@ -66,7 +66,7 @@ namespace RFID_Man
         {
             System.Drawing.Text.PrivateFontCollection PFC = null;
             Stream Rstream = null;
-            string strAssemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name.ToString();
+            string strAssemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 
             PFC = new System.Drawing.Text.PrivateFontCollection();
 
@@ -328,10 +328,9 @@ namespace RFID_Man
              StreamWriter sw = new StreamWriter(System.Windows.Forms.Application.StartupPath + "\\RFIDman.log");
 
             int i;
-            var BII = sw;
 
             for (i = 0; i <= LBox.Items.Count - 1; i++)
-                BII.WriteLine(LBox.Items[i]);
+                sw.WriteLine(LBox.Items[i]);
             sw.Close();
 
             TextReader tr = System.IO.File.OpenText(System.Windows.Forms.Application.StartupPath + "\\RFIDman.log");
@@ -367,7 +366,7 @@ namespace RFID_Man
             {
                 bool IsSecondEntry = false;
 
-                for (int k = 0, loopTo = VK; k <= loopTo; k++)
+                for (int k = 0; k <= VK; k++)
                 {
                     if (!Started)
                     {
