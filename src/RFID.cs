@@ -339,7 +339,7 @@ namespace RFID_Man
 
             Label1.Text = "";
 
-            Label4.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(LBox.Items.Count);
+            Label4.Text = LBox.Items.Count.ToString();
         }
 
         private void Button5_Click(System.Object sender, System.EventArgs e)
@@ -359,7 +359,7 @@ namespace RFID_Man
 
             for (i = 0; i <= LBox.Items.Count - 1; i++)
             {
-                StrFull[i] = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(LBox.Items[i]);
+                StrFull[i] = LBox.Items[i].ToString();
             }
 
             for (i = 0; i <= Microsoft.VisualBasic.Information.UBound(StrFull, 1); i++)
@@ -395,7 +395,7 @@ namespace RFID_Man
             }
 
             VK = VK - 1;
-            StrProof = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(StrProof, new string[VK + 1]);
+            Array.Resize(ref StrProof, VK + 1);
 
             LBox.Items.Clear();
             for (i = 0; i <= VK; i++)
@@ -410,7 +410,7 @@ namespace RFID_Man
             // DoubleCheck
             RemoveDoubleEntries(LBox);
 
-            Label4.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(LBox.Items.Count);
+            Label4.Text = LBox.Items.Count.ToString();
         } // Button7.Click
 
         public void ListBox_Save(ListBox ListBox, string sFile)
@@ -445,11 +445,7 @@ namespace RFID_Man
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            bool[] CopyBack = { true };
-            object[] Args = { e.Link.LinkData };
-            Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(null, typeof(System.Diagnostics.Process), "Start", Args, null, null, CopyBack, true);
-            if (CopyBack[0])
-                e.Link.LinkData = Args[0];
+            Process.Start((string)e.Link.LinkData);
             LinkLabel1.Links[LinkLabel1.Links.IndexOf(e.Link)].Visited = true;
         }
 
